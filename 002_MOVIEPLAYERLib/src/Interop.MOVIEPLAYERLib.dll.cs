@@ -58,6 +58,31 @@ namespace MOVIEPLAYERLib
     }
 
     /// <summary>
+    /// Managed events of the source interface. A client subscribes through this interface on the
+    /// control's COM object; the runtime finds the event provider by the ComEventInterface attribute.
+    /// </summary>
+    [ComEventInterface(typeof(_DMoviePlayerEvents), typeof(_DMoviePlayerEvents_EventProvider)), ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+    public interface _DMoviePlayerEvents_Event
+    {
+        event _DMoviePlayerEvents_OnCompletedEventHandler OnCompleted;
+        event _DMoviePlayerEvents_DblClickEventHandler DblClick;
+        event _DMoviePlayerEvents_ClickEventHandler Click;
+        event _DMoviePlayerEvents_MouseMoveEventHandler MouseMove;
+        event _DMoviePlayerEvents_MouseDownEventHandler MouseDown;
+        event _DMoviePlayerEvents_MouseUpEventHandler MouseUp;
+        event _DMoviePlayerEvents_OnPlayingEventHandler OnPlaying;
+        event _DMoviePlayerEvents_MouseEnterEventHandler MouseEnter;
+        event _DMoviePlayerEvents_MouseLeaveEventHandler MouseLeave;
+        event _DMoviePlayerEvents_OnStreamingBufferedEventHandler OnStreamingBuffered;
+        event _DMoviePlayerEvents_OnStreamingErrorMsgEventHandler OnStreamingErrorMsg;
+        event _DMoviePlayerEvents_OnStreamingStatusEventHandler OnStreamingStatus;
+        event _DMoviePlayerEvents_FullScreenKeyUpEventHandler FullScreenKeyUp;
+        event _DMoviePlayerEvents_FullScreenKeyDownEventHandler FullScreenKeyDown;
+        event _DMoviePlayerEvents_ConvertedEventHandler Converted;
+        event _DMoviePlayerEvents_ConvertingEventHandler Converting;
+    }
+
+    /// <summary>
     /// Each delegate mirrors one interface method with the same parameter list and marshaling, so a
     /// handler signature change must be made in both places.
     /// </summary>
