@@ -3,6 +3,223 @@
 namespace AxMOVIEPLAYERLib
 {
 
+    /// <summary>
+    /// Windows Forms host of the player control. Its events are raised by the
+    /// AxMoviePlayerEventMulticaster that CreateSink connects to the control's connection point.
+    /// </summary>
+    public class AxMoviePlayer : System.Windows.Forms.AxHost
+    {
+        private object ocx;
+
+        private AxMoviePlayerEventMulticaster eventMulticaster;
+
+        private System.Windows.Forms.AxHost.ConnectionPointCookie cookie;
+
+        /// <summary>
+        /// The CLSID handed to AxHost stands for the control; on Windows the registered control's
+        /// own CLSID goes here.
+        /// </summary>
+        public AxMoviePlayer() :
+                base("{C5BD213E-DEBB-4D1D-9645-7A5CE16728D5}")
+        {
+        }
+
+        public event System.EventHandler OnCompleted;
+
+        public event System.EventHandler DblClick;
+
+        public event System.EventHandler ClickEvent;
+
+        public event _DMoviePlayerEvents_MouseMoveEventHandler MouseMoveEvent;
+
+        public event _DMoviePlayerEvents_MouseDownEventHandler MouseDownEvent;
+
+        public event _DMoviePlayerEvents_MouseUpEventHandler MouseUpEvent;
+
+        public event _DMoviePlayerEvents_OnPlayingEventHandler OnPlaying;
+
+        public event System.EventHandler MouseEnterEvent;
+
+        public event System.EventHandler MouseLeaveEvent;
+
+        public event _DMoviePlayerEvents_OnStreamingBufferedEventHandler OnStreamingBuffered;
+
+        public event _DMoviePlayerEvents_OnStreamingErrorMsgEventHandler OnStreamingErrorMsg;
+
+        public event _DMoviePlayerEvents_OnStreamingStatusEventHandler OnStreamingStatus;
+
+        public event _DMoviePlayerEvents_FullScreenKeyUpEventHandler FullScreenKeyUp;
+
+        public event _DMoviePlayerEvents_FullScreenKeyDownEventHandler FullScreenKeyDown;
+
+        public event System.EventHandler Converted;
+
+        public event _DMoviePlayerEvents_ConvertingEventHandler Converting;
+
+        protected override void CreateSink()
+        {
+            try
+            {
+                this.eventMulticaster = new AxMoviePlayerEventMulticaster(this);
+                this.cookie = new System.Windows.Forms.AxHost.ConnectionPointCookie(this.ocx, this.eventMulticaster, typeof(MOVIEPLAYERLib._DMoviePlayerEvents));
+            }
+            catch (System.Exception)
+            {
+            }
+        }
+
+        protected override void DetachSink()
+        {
+            try
+            {
+                this.cookie.Disconnect();
+            }
+            catch (System.Exception)
+            {
+            }
+        }
+
+        protected override void AttachInterfaces()
+        {
+            try
+            {
+                this.ocx = this.GetOcx();
+            }
+            catch (System.Exception)
+            {
+            }
+        }
+
+        internal void RaiseOnOnCompleted(object sender, System.EventArgs e)
+        {
+            if ((this.OnCompleted != null))
+            {
+                this.OnCompleted(sender, e);
+            }
+        }
+
+        internal void RaiseOnDblClick(object sender, System.EventArgs e)
+        {
+            if ((this.DblClick != null))
+            {
+                this.DblClick(sender, e);
+            }
+        }
+
+        internal void RaiseOnClickEvent(object sender, System.EventArgs e)
+        {
+            if ((this.ClickEvent != null))
+            {
+                this.ClickEvent(sender, e);
+            }
+        }
+
+        internal void RaiseOnMouseMoveEvent(object sender, _DMoviePlayerEvents_MouseMoveEvent e)
+        {
+            if ((this.MouseMoveEvent != null))
+            {
+                this.MouseMoveEvent(sender, e);
+            }
+        }
+
+        internal void RaiseOnMouseDownEvent(object sender, _DMoviePlayerEvents_MouseDownEvent e)
+        {
+            if ((this.MouseDownEvent != null))
+            {
+                this.MouseDownEvent(sender, e);
+            }
+        }
+
+        internal void RaiseOnMouseUpEvent(object sender, _DMoviePlayerEvents_MouseUpEvent e)
+        {
+            if ((this.MouseUpEvent != null))
+            {
+                this.MouseUpEvent(sender, e);
+            }
+        }
+
+        internal void RaiseOnOnPlaying(object sender, _DMoviePlayerEvents_OnPlayingEvent e)
+        {
+            if ((this.OnPlaying != null))
+            {
+                this.OnPlaying(sender, e);
+            }
+        }
+
+        internal void RaiseOnMouseEnterEvent(object sender, System.EventArgs e)
+        {
+            if ((this.MouseEnterEvent != null))
+            {
+                this.MouseEnterEvent(sender, e);
+            }
+        }
+
+        internal void RaiseOnMouseLeaveEvent(object sender, System.EventArgs e)
+        {
+            if ((this.MouseLeaveEvent != null))
+            {
+                this.MouseLeaveEvent(sender, e);
+            }
+        }
+
+        internal void RaiseOnOnStreamingBuffered(object sender, _DMoviePlayerEvents_OnStreamingBufferedEvent e)
+        {
+            if ((this.OnStreamingBuffered != null))
+            {
+                this.OnStreamingBuffered(sender, e);
+            }
+        }
+
+        internal void RaiseOnOnStreamingErrorMsg(object sender, _DMoviePlayerEvents_OnStreamingErrorMsgEvent e)
+        {
+            if ((this.OnStreamingErrorMsg != null))
+            {
+                this.OnStreamingErrorMsg(sender, e);
+            }
+        }
+
+        internal void RaiseOnOnStreamingStatus(object sender, _DMoviePlayerEvents_OnStreamingStatusEvent e)
+        {
+            if ((this.OnStreamingStatus != null))
+            {
+                this.OnStreamingStatus(sender, e);
+            }
+        }
+
+        internal void RaiseOnFullScreenKeyUp(object sender, _DMoviePlayerEvents_FullScreenKeyUpEvent e)
+        {
+            if ((this.FullScreenKeyUp != null))
+            {
+                this.FullScreenKeyUp(sender, e);
+            }
+        }
+
+        internal void RaiseOnFullScreenKeyDown(object sender, _DMoviePlayerEvents_FullScreenKeyDownEvent e)
+        {
+            if ((this.FullScreenKeyDown != null))
+            {
+                this.FullScreenKeyDown(sender, e);
+            }
+        }
+
+        internal void RaiseOnConverted(object sender, System.EventArgs e)
+        {
+            if ((this.Converted != null))
+            {
+                this.Converted(sender, e);
+            }
+        }
+
+        internal void RaiseOnConverting(object sender, _DMoviePlayerEvents_ConvertingEvent e)
+        {
+            if ((this.Converting != null))
+            {
+                this.Converting(sender, e);
+            }
+        }
+    }
+
+
     /// <summary> 
     /// Support for pending event : _DMoviePlayerEvents_Event.OnPlaying
     /// </summary>
@@ -197,6 +414,135 @@ namespace AxMOVIEPLAYERLib
             // swapped call would still compile.
             this.iCurPos = iCurPos;
             this.iDuration = iDuration;
+        }
+
+    }
+
+
+    /// <summary> 
+    /// Support for pending event : _DMoviePlayerEvents_Event.MouseDown
+    /// </summary>
+    public class _DMoviePlayerEvents_MouseDownEvent
+    {
+        /// <summary>
+        /// Support for parameter button of event MouseDown
+        /// </summary>
+        public short button;
+
+        /// <summary>
+        /// Support for parameter shift of event MouseDown
+        /// </summary>
+        public short shift;
+
+        /// <summary>
+        /// Support for parameter x of event MouseDown
+        /// </summary>
+        public int x;
+
+        /// <summary>
+        /// Support for parameter y of event MouseDown
+        /// </summary>
+        public int y;
+
+        /// <summary>
+        /// Constructor for _DMoviePlayerEvents_MouseDownEvent.
+        /// </summary>
+        /// <param name="button">button</param>
+        /// <param name="shift">shift</param>
+        /// <param name="x">x</param>
+        /// <param name="y">y</param>
+        public _DMoviePlayerEvents_MouseDownEvent(short button, short shift, int x, int y)
+        {
+            this.button = button;
+            this.shift = shift;
+            this.x = x;
+            this.y = y;
+        }
+
+    }
+
+
+    /// <summary> 
+    /// Support for pending event : _DMoviePlayerEvents_Event.MouseMove
+    /// </summary>
+    public class _DMoviePlayerEvents_MouseMoveEvent
+    {
+        /// <summary>
+        /// Support for parameter button of event MouseMove
+        /// </summary>
+        public short button;
+
+        /// <summary>
+        /// Support for parameter shift of event MouseMove
+        /// </summary>
+        public short shift;
+
+        /// <summary>
+        /// Support for parameter x of event MouseMove
+        /// </summary>
+        public int x;
+
+        /// <summary>
+        /// Support for parameter y of event MouseMove
+        /// </summary>
+        public int y;
+
+        /// <summary>
+        /// Constructor for _DMoviePlayerEvents_MouseMoveEvent.
+        /// </summary>
+        /// <param name="button">button</param>
+        /// <param name="shift">shift</param>
+        /// <param name="x">x</param>
+        /// <param name="y">y</param>
+        public _DMoviePlayerEvents_MouseMoveEvent(short button, short shift, int x, int y)
+        {
+            this.button = button;
+            this.shift = shift;
+            this.x = x;
+            this.y = y;
+        }
+
+    }
+
+
+    /// <summary> 
+    /// Support for pending event : _DMoviePlayerEvents_Event.MouseUp
+    /// </summary>
+    public class _DMoviePlayerEvents_MouseUpEvent
+    {
+        /// <summary>
+        /// Support for parameter button of event MouseUp
+        /// </summary>
+        public short button;
+
+        /// <summary>
+        /// Support for parameter shift of event MouseUp
+        /// </summary>
+        public short shift;
+
+        /// <summary>
+        /// Support for parameter x of event MouseUp
+        /// </summary>
+        public int x;
+
+        /// <summary>
+        /// Support for parameter y of event MouseUp
+        /// </summary>
+        public int y;
+
+        /// <summary>
+        /// Constructor for _DMoviePlayerEvents_MouseUpEvent.
+        /// </summary>
+        /// <param name="button">button</param>
+        /// <param name="shift">shift</param>
+        /// <param name="x">x</param>
+        /// <param name="y">y</param>
+        public _DMoviePlayerEvents_MouseUpEvent(short button, short shift, int x, int y)
+        {
+            this.button = button;
+            this.shift = shift;
+            this.x = x;
+            this.y = y;
         }
 
     }
