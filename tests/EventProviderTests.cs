@@ -48,6 +48,12 @@ public class EventProviderTests
         events.OnPlaying += playing;
         Play(14, "00:00:14");
         Assert.Equal("playing 14 00:00:14", heard[3]);
+
+        // Disposing the provider with a handler still added ends its connections.
+        ((IDisposable)events).Dispose();
+        Play(15, "00:00:15");
+        Assert.Equal(4, heard.Count);
+        Assert.Equal(0, control.ConnectionPointReferences);
     }
 
     [Fact]

@@ -3,7 +3,7 @@ namespace MOVIEPLAYERLib {
     /// Gives managed events for the component's event interface. Each subscription gets its own
     /// sink helper, advised separately with its own cookie, so one event source can hold many
     /// connections at once. The connection point is looked up on the first subscription and
-    /// released when the last subscription of any kind is removed.
+    /// released when the last subscription of any kind is removed, or when the provider is disposed.
     /// </summary>
     internal sealed class _DMoviePlayerEvents_EventProvider : MOVIEPLAYERLib._DMoviePlayerEvents_Event, System.IDisposable {
         
@@ -15,8 +15,8 @@ namespace MOVIEPLAYERLib {
         
         /// <summary>
         /// Holds every advised helper for all event kinds together. It is null before the first
-        /// subscription and again after the last one is removed, and the remove accessors rely on
-        /// that null to do nothing.
+        /// subscription and again after the last one is removed or the provider is disposed, and the
+        /// remove accessors rely on that null to do nothing.
         /// </summary>
         private System.Collections.ArrayList m_aEventSinkHelpers;
         
@@ -802,11 +802,26 @@ namespace MOVIEPLAYERLib {
         }
         
         /// <summary>
-        /// This does not unadvise or release anything. Connections end only through the remove
-        /// accessors, so each subscribed handler has to be removed for the connection point to be
-        /// released.
+        /// Unadvises every helper still subscribed and releases the connection point, as the last
+        /// remove does. A later add connects again.
         /// </summary>
         public void Dispose() {
+            lock(this) {
+                if ((m_ConnectionPoint != null)) {
+                    int helperCount = m_aEventSinkHelpers.Count;
+                    int index = 0;
+                    for (
+                     ; (index < helperCount); 
+                    ) {
+                        MOVIEPLAYERLib._DMoviePlayerEvents_SinkHelper helper = ((MOVIEPLAYERLib._DMoviePlayerEvents_SinkHelper)(m_aEventSinkHelpers[index]));
+                        m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        index = (index + 1);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
             System.GC.SuppressFinalize(this);
         }
     }
