@@ -67,25 +67,25 @@ namespace MOVIEPLAYERLib {
         /// The short and int arguments pass through as the control gives them and are neither
         /// checked nor converted here.
         /// </summary>
-        public void MouseMove(short a, short b, int c, int d) {
+        public void MouseMove(short Button, short Shift, int x, int y) {
             if ((this.m_MouseMoveDelegate != null)) {
-                this.m_MouseMoveDelegate(a, b, c, d);
+                this.m_MouseMoveDelegate(Button, Shift, x, y);
             }
             else {
             }
         }
         
-        public void MouseDown(short a, short b, int c, int d) {
+        public void MouseDown(short Button, short Shift, int x, int y) {
             if ((this.m_MouseDownDelegate != null)) {
-                this.m_MouseDownDelegate(a, b, c, d);
+                this.m_MouseDownDelegate(Button, Shift, x, y);
             }
             else {
             }
         }
         
-        public void MouseUp(short a, short b, int c, int d) {
+        public void MouseUp(short Button, short Shift, int x, int y) {
             if ((this.m_MouseUpDelegate != null)) {
-                this.m_MouseUpDelegate(a, b, c, d);
+                this.m_MouseUpDelegate(Button, Shift, x, y);
             }
             else {
             }
@@ -94,9 +94,9 @@ namespace MOVIEPLAYERLib {
         /// <summary>
         /// The string argument may arrive null from the control and is handed on as it is.
         /// </summary>
-        public void OnPlaying(double a, string b) {
+        public void OnPlaying(double iCurrent, string strTime) {
             if ((this.m_OnPlayingDelegate != null)) {
-                this.m_OnPlayingDelegate(a, b);
+                this.m_OnPlayingDelegate(iCurrent, strTime);
             }
             else {
             }
@@ -118,9 +118,9 @@ namespace MOVIEPLAYERLib {
             }
         }
         
-        public void OnStreamingBuffered(double a) {
+        public void OnStreamingBuffered(double iDownloadPercent) {
             if ((this.m_OnStreamingBufferedDelegate != null)) {
-                this.m_OnStreamingBufferedDelegate(a);
+                this.m_OnStreamingBufferedDelegate(iDownloadPercent);
             }
             else {
             }
@@ -129,33 +129,33 @@ namespace MOVIEPLAYERLib {
         /// <summary>
         /// A null or empty message is forwarded like any other.
         /// </summary>
-        public void OnStreamingErrorMsg(string a) {
+        public void OnStreamingErrorMsg(string strMessage) {
             if ((this.m_OnStreamingErrorMsgDelegate != null)) {
-                this.m_OnStreamingErrorMsgDelegate(a);
+                this.m_OnStreamingErrorMsgDelegate(strMessage);
             }
             else {
             }
         }
         
-        public void OnStreamingStatus(double a, double b) {
+        public void OnStreamingStatus(double iDownloadRate, double iAvailableData) {
             if ((this.m_OnStreamingStatusDelegate != null)) {
-                this.m_OnStreamingStatusDelegate(a, b);
+                this.m_OnStreamingStatusDelegate(iDownloadRate, iAvailableData);
             }
             else {
             }
         }
         
-        public void FullScreenKeyUp(short a, short b) {
+        public void FullScreenKeyUp(short iChar, short iFlags) {
             if ((this.m_FullScreenKeyUpDelegate != null)) {
-                this.m_FullScreenKeyUpDelegate(a, b);
+                this.m_FullScreenKeyUpDelegate(iChar, iFlags);
             }
             else {
             }
         }
         
-        public void FullScreenKeyDown(short a, short b) {
+        public void FullScreenKeyDown(short iChar, short iFlags) {
             if ((this.m_FullScreenKeyDownDelegate != null)) {
-                this.m_FullScreenKeyDownDelegate(a, b);
+                this.m_FullScreenKeyDownDelegate(iChar, iFlags);
             }
             else {
             }
@@ -169,9 +169,9 @@ namespace MOVIEPLAYERLib {
             }
         }
         
-        public void Converting(double a, double b) {
+        public void Converting(double iCurPos, double iDuration) {
             if ((this.m_ConvertingDelegate != null)) {
-                this.m_ConvertingDelegate(a, b);
+                this.m_ConvertingDelegate(iCurPos, iDuration);
             }
             else {
             }
