@@ -31,14 +31,14 @@ namespace MOVIEPLAYERLib {
         /// is why clearing both fields on the last remove is enough for a later add to start over.
         /// </summary>
         private void Init() {
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint pCP = default(System.Runtime.InteropServices.ComTypes.IConnectionPoint);
+            System.Runtime.InteropServices.ComTypes.IConnectionPoint pCP;
             // Interface identifier of the event interface this provider connects to. It is passed
             // by ref because FindConnectionPoint takes it that way.
-            System.Guid g = new System.Guid(new byte[] { ((byte)(4)), ((byte)(52)), ((byte)(170)), ((byte)(24)), ((byte)(203)), ((byte)(121)), ((byte)(51)), ((byte)(67)), ((byte)(130)), ((byte)(206)), ((byte)(169)), ((byte)(129)), ((byte)(94)), ((byte)(129)), ((byte)(21)), ((byte)(219)) });
+            System.Guid g = typeof(MOVIEPLAYERLib._DMoviePlayerEvents).GUID;
             // If the container has no connection point for this identifier, the call fails and the
             // exception reaches the subscriber. In that case neither field below is assigned.
             m_ConnectionPointContainer.FindConnectionPoint(ref g, out pCP);
-            m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pCP));
+            m_ConnectionPoint = pCP;
             // A fresh list on each Init, so helpers from an earlier connection never mix with the
             // new one.
             m_aEventSinkHelpers = new System.Collections.ArrayList();
